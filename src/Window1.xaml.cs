@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.ComponentModel;
-using Telerik.Windows.Automation.Peers;
 using Telerik.Windows.Controls;
 
 namespace WpfApplication1
